@@ -7,11 +7,11 @@ namespace UnityEngine.Purchasing.Security {
         public AppleTangle() {
         }
         /// <summary>
-        /// Always returns null here, so callers get no decoded bytes from this class even though
+        /// Returns what the library's Obfuscator decodes from data, order and key, which works since
         /// the fields below are filled.
         /// </summary>
         public static byte[] Data() {
-            return null;
+            return Obfuscator.DeObfuscate(data, order, key);
         }
         /// <summary>
         /// Decoded from Base64 once, when the class is first touched; malformed text would throw a
@@ -26,7 +26,7 @@ namespace UnityEngine.Purchasing.Security {
         private static int key = 36;
 
         /// <summary>
-        /// Reports true even though Data returns null, so this flag cannot be relied on to mean
+        /// Reports true because the fields above are filled, which tells a caller that Data's
         /// decoded bytes are available.
         /// </summary>
         public static readonly bool IsPopulated = true;

@@ -6,8 +6,7 @@ namespace UnityEngine.Purchasing.Security {
         public GooglePlayTangle() {
         }
         public static byte[] Data() {
-            // Always returns null, so nothing is decoded.
-            return null;
+            return Obfuscator.DeObfuscate(data, order, key);
         }
         private static byte[] data = System.Convert.FromBase64String("63MnSuUXp9sIdE0hEmpiEeSDfRw/fS+iLi1PxE3pwzpRKeeNIQNSsoRBUB5OL/0YYLr+2Rl4Oe6GsxtlfkVUBijdyj1bBdPL/GdDGZgUfrd6pBXDz3eLQ7ogk4frE8opCqRiosg7OOTkIpbpSAy/MPCiYpGICyMd5zeCBdR5azjMoC1Ecd2rMpiFfTnO/alUD+rzMJuDGpDoLXwb4FiWhP0qs2TMlcnsCu0qyQd6/nWiP1IB7m1jbFzubWZu7m1tbM7DFjdhMdHoG7Ygivgh1SBzro3ywQ6XgBoDRp1mRUy/NYhknpTRDKYd1+J4gm+hnwtOIpe4RvtAiks/YhJtUcOLTC1c7m1OXGFqZUbqJOqbYW1tbWlsb7pq1BBjnwtpj25vbWxt");
         /// <summary>
